@@ -831,6 +831,45 @@ namespace alg_question {
 }
 namespace alg_question {
 	/// <summary>
+	/// String type for a question's type: "true_false", "multiple_choice" or "sequence".
+	/// </summary>
+	public class typeType : Altova.Types.SchemaString {
+
+		public typeType() : base() {}
+		public typeType(string newValue) : base(newValue) {
+			Validate();
+		}
+		public typeType(Altova.Types.SchemaString newValue) : base(newValue) {
+			Validate();
+		}
+
+
+		public void Validate() {
+		}
+	}
+}
+namespace alg_question {
+	/// <summary>
+	/// String type for an answer's "correct" attribute: "t" for a right answer, or the answer's
+	/// place "1" to "8" in a sequence.
+	/// </summary>
+	public class correctType : Altova.Types.SchemaString {
+
+		public correctType() : base() {}
+		public correctType(string newValue) : base(newValue) {
+			Validate();
+		}
+		public correctType(Altova.Types.SchemaString newValue) : base(newValue) {
+			Validate();
+		}
+
+
+		public void Validate() {
+		}
+	}
+}
+namespace alg_question {
+	/// <summary>
 	/// An answer element whose text content is the answer text, with an optional "correct"
 	/// attribute.
 	/// </summary>

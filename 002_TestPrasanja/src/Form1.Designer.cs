@@ -51,6 +51,8 @@ namespace TestPrasanja
             this.SekvencaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripDeleteButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripProperties = new System.Windows.Forms.ToolStripButton();
+            this.btnExample1 = new System.Windows.Forms.ToolStripButton();
+            this.btnExample2 = new System.Windows.Forms.ToolStripButton();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.toolStripContainer1.ContentPanel.SuspendLayout();
@@ -167,6 +169,7 @@ namespace TestPrasanja
             this.newQuizToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N;
             this.newQuizToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
             this.newQuizToolStripMenuItem.Text = "Нова збирка...";
+            this.newQuizToolStripMenuItem.Click += new System.EventHandler(this.NewQuiz_Click);
             // 
             // openQuizToolStripMenuItem
             // 
@@ -192,6 +195,7 @@ namespace TestPrasanja
             this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
             this.saveAsToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
             this.saveAsToolStripMenuItem.Text = "Сними како...";
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
             // 
             // propertiesToolStripMenuItem
             // 
@@ -208,6 +212,7 @@ namespace TestPrasanja
             this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
             this.closeToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
             this.closeToolStripMenuItem.Text = "Затвори";
+            this.closeToolStripMenuItem.Click += new System.EventHandler(this.closeToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -284,8 +289,10 @@ namespace TestPrasanja
             this.toolStripSeparator1,
             this.toolStripDropDownButton1,
             this.toolStripDeleteButton,
-            this.toolStripProperties});
-            this.toolStrip1.Location = new System.Drawing.Point(3, 24);
+            this.toolStripProperties,
+            this.btnExample1,
+            this.btnExample2});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(731, 25);
             this.toolStrip1.TabIndex = 0;
@@ -373,6 +380,20 @@ namespace TestPrasanja
             this.toolStripProperties.Text = "Податоци за збирката";
             this.toolStripProperties.Click += new System.EventHandler(this.toolStripProperties_Click);
             // 
+            // btnExample1
+            // 
+            this.btnExample1.Name = "btnExample1";
+            this.btnExample1.Size = new System.Drawing.Size(54, 22);
+            this.btnExample1.Text = "Пример";
+            this.btnExample1.Click += new System.EventHandler(this.btnExample1_Click);
+            // 
+            // btnExample2
+            // 
+            this.btnExample2.Name = "btnExample2";
+            this.btnExample2.Size = new System.Drawing.Size(100, 22);
+            this.btnExample2.Text = "Прочитај пример";
+            this.btnExample2.Click += new System.EventHandler(this.btnExample2_Click);
+            // 
             // openFileDialog1
             // 
             this.openFileDialog1.Filter = "XML files|*.xml|All files|*.*";
@@ -447,5 +468,7 @@ namespace TestPrasanja
         private System.Windows.Forms.ToolStripMenuItem PonudeniOdgovoriToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tocnonetocnoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SekvencaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripButton btnExample1;
+        private System.Windows.Forms.ToolStripButton btnExample2;
     }
 }

@@ -311,6 +311,36 @@ namespace TestPrasanja
             SaveXML();
         }
 
+        /// <summary>
+        /// Writes the pool to a file the user picks, and the pool belongs to that file from then
+        /// on. Cancelling leaves the pool and its file as they were.
+        /// </summary>
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                _fajlot = saveFileDialog1.FileName;
+                this.Text = this.Text + " [" + _fajlot + "]";
+                SaveXML();
+            }
+        }
+
+        /// <summary>
+        /// Offers to save unsaved changes as NewQuiz_Click does, then leaves the window with no
+        /// pool and the commands as after Form1_Load.
+        /// </summary>
+        private void closeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (saveQuiz.Enabled==true)
+                if (MessageBox.Show("Dali da go snimam prethodno otvoreniot fajl?", "ne e snimeno",MessageBoxButtons.YesNo)==DialogResult.Yes)
+                    SaveXML();
+            listView1.Items.Clear();
+            toolStripStatusLabel1.Text = "";
+            XML_ot = null;
+            _fajlot = null;
+            Form1_Load(sender, e);
+        }
+
         private void addQuestion_Click(object sender, EventArgs e)
         {
            
@@ -1001,7 +1031,10 @@ namespace TestPrasanja
 
         private void helpDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            
+            MessageBox.Show("Нова збирка прашања (Ctrl+N) започнува празна збирка, а Отвори збирка (Ctrl+O) ја чита постоечка XML датотека.\n\n" +
+                "Ново прашање ги додава прашањата: точно/неточно, понудени одговори или секвенца. Во секвенцата одговорите се пишуваат по точниот редослед.\n\n" +
+                "Двоен клик на прашање во листата го отвора за уредување. Избриши прашање го брише избраното прашање.\n\n" +
+                "Сними збирка (Ctrl+S) ја запишува збирката, а Сними како... ја запишува во друга датотека. Податоци за збирката ги менува авторот и предметот.", "Документација");
         }
 
         private void PonudeniOdgovoriToolStripMenuItem_Click(object sender, EventArgs e)
