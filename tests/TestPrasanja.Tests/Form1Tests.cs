@@ -220,12 +220,14 @@ namespace TestPrasanja.Tests
         }
 
         [Fact]
-        public void Start_PoolCommandsAreDisabledUntilAPoolExists()
+        public void Start_ShowsMenuAndToolStrip_PoolCommandsDisabledUntilAPoolExists()
         {
             foreach (string ime in KomandiNaZbirka)
                 Assert.False(Pole<ToolStripItem>(ime).Enabled, ime);
             Assert.True(Pole<ToolStripItem>("NewQuiz").Enabled);
             Assert.Null(forma.XML_ot);
+            Application.DoEvents();
+            Assert.False(Pole<ToolStrip>("toolStrip1").Bounds.IntersectsWith(Pole<MenuStrip>("menuStrip1").Bounds));
         }
 
         [Fact]
