@@ -156,7 +156,7 @@ namespace TestPrasanja
             if (openFileDialog1.ShowDialog()==DialogResult.OK)
             {
                 _fajlot = openFileDialog1.FileName;
-                this.Text = this.Text + " ["+ _fajlot+"]";
+                this.Text = this.Text.Split('[')[0].TrimEnd() + " ["+ _fajlot+"]";
                 StaviNesto();
                 
             }
@@ -188,6 +188,7 @@ namespace TestPrasanja
         private void NewXML()
         {
             listView1.Items.Clear();
+            toolStripStatusLabel1.Text = "";
             var doc = new alg_question.alg_questionDoc();
             var questionpool1 = new questionpoolType(doc, "http://www.testcreator.example/quiz", "", "questionpool");
             SchemaString s= new SchemaString("");
@@ -257,10 +258,14 @@ namespace TestPrasanja
         private void NewQuiz_Click(object sender, EventArgs e)
         {
             // The prompt appears only when there are unsaved changes. Answering No discards them,
-            // because NewXML replaces the pool.
+            // because NewXML replaces the pool. A save whose dialog is cancelled keeps the pool.
             if (saveQuiz.Enabled==true)
                 if (MessageBox.Show("Dali da go snimam prethodno otvoreniot fajl?", "ne e snimeno",MessageBoxButtons.YesNo)==DialogResult.Yes)
+                {
                     SaveXML();
+                    if (saveQuiz.Enabled==true)
+                        return;
+                }
             NewXML();
         }
 
@@ -289,7 +294,7 @@ namespace TestPrasanja
             else if (saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
                 _fajlot = saveFileDialog1.FileName;
-                this.Text = this.Text + " [" + _fajlot + "]";
+                this.Text = this.Text.Split('[')[0].TrimEnd() + " [" + _fajlot + "]";
                 var doc = new alg_question.alg_questionDoc();
                 doc.Save(_fajlot, XML_ot);
                 saveQuiz.Enabled = false;
@@ -320,20 +325,25 @@ namespace TestPrasanja
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 _fajlot = saveFileDialog1.FileName;
-                this.Text = this.Text + " [" + _fajlot + "]";
+                this.Text = this.Text.Split('[')[0].TrimEnd() + " [" + _fajlot + "]";
                 SaveXML();
             }
         }
 
         /// <summary>
         /// Offers to save unsaved changes as NewQuiz_Click does, then leaves the window with no
-        /// pool and the commands as after Form1_Load.
+        /// pool and the commands as after Form1_Load. A save whose dialog is cancelled keeps the
+        /// pool.
         /// </summary>
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (saveQuiz.Enabled==true)
                 if (MessageBox.Show("Dali da go snimam prethodno otvoreniot fajl?", "ne e snimeno",MessageBoxButtons.YesNo)==DialogResult.Yes)
+                {
                     SaveXML();
+                    if (saveQuiz.Enabled==true)
+                        return;
+                }
             listView1.Items.Clear();
             toolStripStatusLabel1.Text = "";
             XML_ot = null;

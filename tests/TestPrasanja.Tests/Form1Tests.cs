@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using alg_question;
@@ -129,11 +130,12 @@ namespace TestPrasanja.Tests
         }
 
         /// <summary>
-        /// Mono's message box: its text goes to poraki, and the button with that text is pressed.
+        /// Mono's message box that has a button with that text: its text goes to poraki, and the
+        /// button is pressed.
         /// </summary>
         void OdgovoriPoraka(string kopce, List<string> poraki = null)
         {
-            Odgovori(f => f.GetType().Name == "MessageBoxForm", f =>
+            Odgovori(f => f.GetType().Name == "MessageBoxForm" && f.Controls.Cast<Control>().Any(c => c.Text == kopce), f =>
             {
                 if (poraki != null)
                     poraki.Add((string)f.GetType().GetField("msgbox_text", Privatno).GetValue(f));
@@ -145,7 +147,7 @@ namespace TestPrasanja.Tests
 
         /// <summary>
         /// Mono's file dialog, opened in the test's folder: the name is typed into its box and its
-        /// Open or Save button pressed.
+        /// Open or Save button pressed, or with no name its Cancel button.
         /// </summary>
         void OdgovoriFajl(string dijalog, string fajl)
         {
@@ -154,7 +156,7 @@ namespace TestPrasanja.Tests
             Odgovori(f => f.GetType().Name == "DialogForm", f =>
             {
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Privatno).GetValue(d)).Text = fajl;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", Privatno).GetValue(d)).PerformClick();
+                ((Button)typeof(FileDialog).GetField(fajl == null ? "cancelButton" : "openSaveButton", Privatno).GetValue(d)).PerformClick();
             });
         }
 
@@ -513,6 +515,35 @@ namespace TestPrasanja.Tests
             foreach (string ime in KomandiNaZbirka)
                 Assert.False(Pole<ToolStripItem>(ime).Enabled, ime);
             Assert.Empty(Directory.GetFiles(papka));
+        }
+
+        [Fact]
+        public void NewAndClose_AfterASaveWhoseDialogWasCancelled_KeepThePool()
+        {
+            NovaZbirka();
+            DodajTF();
+
+            // A new pool's details window would mean the pool was replaced: it is closed, not awaited.
+            Odgovori(f => f is PropertiesTF, f => f.Close());
+            Timer novaZbirka = odgovori[odgovori.Count - 1];
+            odgovori.Remove(novaZbirka);
+            var poraki = new List<string>();
+            foreach (string komanda in new[] { "NewQuiz", "closeToolStripMenuItem" })
+            {
+                OdgovoriPoraka("Yes");
+                OdgovoriFajl("saveFileDialog1", null);
+                OdgovoriPoraka("OK", poraki);
+                Klikni(komanda);
+                Zavrsi();
+            }
+
+            Assert.Equal(new[] { "Мора да ја снимите збирката пред да ставате прашања!", "Мора да ја снимите збирката пред да ставате прашања!" }, poraki);
+            Assert.Equal("Петар", forma.XML_ot.GetAuthor().ToString());
+            Assert.Single(Redovi());
+            Assert.True(Pole<ToolStripItem>("saveQuiz").Enabled);
+            Assert.Empty(Directory.GetFiles(papka));
+            Assert.True(novaZbirka.Enabled, "a new pool was started");
+            novaZbirka.Dispose();
         }
 
         [Fact]
