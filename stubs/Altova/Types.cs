@@ -1,5 +1,5 @@
 // Stand-in for the schema value types of the runtime library that the data binding in
-// 001_algquestion was generated for. Only the members that the binding and the program call.
+// alg_question was generated for. Only the members that the binding and the program call.
 namespace Altova.Types
 {
 	/// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the XML runtime library that the data binding in 001_algquestion was generated
+// Stand-in for the XML runtime library that the data binding in alg_question was generated
 // for: the node wrapper, the document and the exception, on System.Xml's DOM. Only the members
 // that the binding and the program call.
 using System.Text;
