@@ -225,21 +225,21 @@ namespace TestPrasanja
                 // question type and SubItems[3] as the qid when rows are deleted or opened for
                 // editing. Moving a column breaks those lookups.
                 string[] polinja=new string[4];
-                polinja[0] = ((SchemaString)(XML_ot.GetquestionAt(i).Getq_text())).ToString();
-                polinja[1] = ((SchemaString)(XML_ot.GetquestionAt(i).Gettype2())).ToString();
+                polinja[0] = XML_ot.GetquestionAt(i).Getq_text().ToString();
+                polinja[1] = XML_ot.GetquestionAt(i).Gettype2().ToString();
                 // The weight is an integer schema value, so it is turned to text through
-                // object.ToString. The "5"/"10"/"15" tests below compare that text.
-                polinja[2] = ((object)(XML_ot.GetquestionAt(i).Getweight())).ToString();
-                polinja[3] = ((SchemaString)(XML_ot.GetquestionAt(i).Getqid())).ToString();
+                // ToString. The "5"/"10"/"15" tests below compare that text.
+                polinja[2] = XML_ot.GetquestionAt(i).Getweight().ToString();
+                polinja[3] = XML_ot.GetquestionAt(i).Getqid().ToString();
                 
                 ListViewItem itm = new ListViewItem(polinja);
                 listView1.Items.Insert(listView1.Items.Count, itm);
                 // Only weights whose text is exactly "5", "10" or "15" are counted, so other
                 // values appear in the list but in no total. For example, weights 5, 5, 10 and 20
                 // give 5п.(2), 10п.(1) and 15п.(0), and the 20 is not counted anywhere.
-                if (((object)(XML_ot.GetquestionAt(i).Getweight())).ToString()=="5") cnt5++;
-                if (((object)(XML_ot.GetquestionAt(i).Getweight())).ToString()=="10") cnt10++;
-                if (((object)(XML_ot.GetquestionAt(i).Getweight())).ToString()=="15") cnt15++;
+                if (XML_ot.GetquestionAt(i).Getweight().ToString()=="5") cnt5++;
+                if (XML_ot.GetquestionAt(i).Getweight().ToString()=="10") cnt10++;
+                if (XML_ot.GetquestionAt(i).Getweight().ToString()=="15") cnt15++;
             }
             toolStripStatusLabel1.Text = "Прашања од 5п.(" + cnt5.ToString() + "), од 10п.(" + cnt10.ToString() + "), од 15п.(" + cnt15.ToString() + ")";
         }
@@ -369,10 +369,10 @@ namespace TestPrasanja
             PropertiesTF qPropTF = new PropertiesTF();
             AuthorDetails aTf = new AuthorDetails();
             
-            aTf.Author = ((SchemaString)(XML_ot.GetAuthor())).ToString();
-            aTf.Author_email = ((SchemaString)(XML_ot.GetAuthor_email())).ToString();
-            aTf.Author_ID = ((SchemaString)(XML_ot.GetAuthor_ID())).ToString();
-            aTf.Author_subject = ((SchemaString)(XML_ot.GetAuthor_subject())).ToString();
+            aTf.Author = XML_ot.GetAuthor().ToString();
+            aTf.Author_email = XML_ot.GetAuthor_email().ToString();
+            aTf.Author_ID = XML_ot.GetAuthor_ID().ToString();
+            aTf.Author_subject = XML_ot.GetAuthor_subject().ToString();
             AuthorDetails TFQdet=qPropTF.OtvoriSeSoDetali(aTf);
             if (TFQdet.kliknaOK == true)
             {
@@ -425,7 +425,7 @@ namespace TestPrasanja
                     {
                         // The row is matched to the pool by the qid shown in column 3, not by row
                         // index. The first question with an equal qid is the one removed.
-                        if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == listView1.Items[i].SubItems[3].Text)
+                        if (XML_ot.GetquestionAt(j).Getqid().ToString() == listView1.Items[i].SubItems[3].Text)
                         {
                             p = j;
                             break;
@@ -526,7 +526,7 @@ namespace TestPrasanja
                         int p = -1;
                         for (int j = 0; j < XML_ot.GetquestionCount(); j++)
                         {
-                            if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == DijalogTF.qid)
+                            if (XML_ot.GetquestionAt(j).Getqid().ToString() == DijalogTF.qid)
                             {
                                 p = j;
                                 break;
@@ -570,7 +570,7 @@ namespace TestPrasanja
                         int p = -1;
                         for (int j = 0; j < XML_ot.GetquestionCount(); j++)
                         {
-                            if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == DijalogMC.qid)
+                            if (XML_ot.GetquestionAt(j).Getqid().ToString() == DijalogMC.qid)
                             {
                                 p = j;
                                 break;
@@ -646,7 +646,7 @@ namespace TestPrasanja
                         int p = -1;
                         for (int j = 0; j < XML_ot.GetquestionCount(); j++)
                         {
-                            if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == DijalogSEQ.qid)
+                            if (XML_ot.GetquestionAt(j).Getqid().ToString() == DijalogSEQ.qid)
                             {
                                 p = j;
                                 break;
@@ -719,7 +719,7 @@ namespace TestPrasanja
             int p = -1;
             for (int j = 0; j < XML_ot.GetquestionCount(); j++)
             {
-                if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == quid_ot)
+                if (XML_ot.GetquestionAt(j).Getqid().ToString() == quid_ot)
                 {
                     p = j;
                     break;
@@ -731,25 +731,25 @@ namespace TestPrasanja
             if (p!=-1)
             {
                 q.qid = quid_ot;
-                q.q_text = ((SchemaString)(XML_ot.GetquestionAt(p).Getq_text())).ToString();
-                q.qweight = ((object)(XML_ot.GetquestionAt(p).Getweight())).ToString(); ;
-                q.qtype = ((SchemaString)(XML_ot.GetquestionAt(p).Gettype2())).ToString();
-                q.lang = ((SchemaString)(XML_ot.GetquestionAt(p).Getlanguage())).ToString();
-                q.slika = ((SchemaString)(XML_ot.GetquestionAt(p).Getpicture())).ToString();
-                q.CAT_weight = ((object)(XML_ot.GetquestionAt(p).GetCAT_weight())).ToString(); 
+                q.q_text = XML_ot.GetquestionAt(p).Getq_text().ToString();
+                q.qweight = XML_ot.GetquestionAt(p).Getweight().ToString();
+                q.qtype = XML_ot.GetquestionAt(p).Gettype2().ToString();
+                q.lang = XML_ot.GetquestionAt(p).Getlanguage().ToString();
+                q.slika = XML_ot.GetquestionAt(p).Getpicture().ToString();
+                q.CAT_weight = XML_ot.GetquestionAt(p).GetCAT_weight().ToString(); 
                 // True/false entries are read as exactly two answers at indexes 0 and 1, the count
                 // NovoTFPrasanje writes.
-                q.answer1 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(0).GetValue())).ToString();
-                q.answer2 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(1).GetValue())).ToString();
+                q.answer1 = XML_ot.GetquestionAt(p).GetanswerAt(0).GetValue().ToString();
+                q.answer2 = XML_ot.GetquestionAt(p).GetanswerAt(1).GetValue().ToString();
                 // A missing correct element leaves answer1True unchanged. Only a present value is
                 // compared with "t".
                 if (XML_ot.GetquestionAt(p).GetanswerAt(0).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(0).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(0).Getcorrect().ToString() == "t")
                         q.answer1True = true;
                     else
                         q.answer1True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(1).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(1).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(1).Getcorrect().ToString() == "t")
                         q.answer2True = true;
                     else
                         q.answer2True = false;
@@ -765,7 +765,7 @@ namespace TestPrasanja
             int p = -1;
             for (int j = 0; j < XML_ot.GetquestionCount(); j++)
             {
-                if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == quid_ot)
+                if (XML_ot.GetquestionAt(j).Getqid().ToString() == quid_ot)
                 {
                     p = j;
                     break;
@@ -775,59 +775,59 @@ namespace TestPrasanja
             if (p!=-1)
             {
                 q.qid = quid_ot;
-                q.q_text = ((SchemaString)(XML_ot.GetquestionAt(p).Getq_text())).ToString();
-                q.qweight = ((object)(XML_ot.GetquestionAt(p).Getweight())).ToString(); ;
-                q.qtype = ((SchemaString)(XML_ot.GetquestionAt(p).Gettype2())).ToString();
-                q.lang = ((SchemaString)(XML_ot.GetquestionAt(p).Getlanguage())).ToString();
-                q.slika = ((SchemaString)(XML_ot.GetquestionAt(p).Getpicture())).ToString();
-                q.CAT_weight = ((object)(XML_ot.GetquestionAt(p).GetCAT_weight())).ToString(); 
+                q.q_text = XML_ot.GetquestionAt(p).Getq_text().ToString();
+                q.qweight = XML_ot.GetquestionAt(p).Getweight().ToString();
+                q.qtype = XML_ot.GetquestionAt(p).Gettype2().ToString();
+                q.lang = XML_ot.GetquestionAt(p).Getlanguage().ToString();
+                q.slika = XML_ot.GetquestionAt(p).Getpicture().ToString();
+                q.CAT_weight = XML_ot.GetquestionAt(p).GetCAT_weight().ToString(); 
                 // This reads indexes 0 to 7, so the question must hold eight answers.
                 // NovoMCPrasanje and the multiple-choice edit path always write eight.
-                q.answer1 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(0).GetValue())).ToString();
-                q.answer2 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(1).GetValue())).ToString();
-                q.answer3 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(2).GetValue())).ToString();
-                q.answer4 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(3).GetValue())).ToString();
-                q.answer5 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(4).GetValue())).ToString();
-                q.answer6 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(5).GetValue())).ToString();
-                q.answer7 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(6).GetValue())).ToString();
-                q.answer8 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(7).GetValue())).ToString();
+                q.answer1 = XML_ot.GetquestionAt(p).GetanswerAt(0).GetValue().ToString();
+                q.answer2 = XML_ot.GetquestionAt(p).GetanswerAt(1).GetValue().ToString();
+                q.answer3 = XML_ot.GetquestionAt(p).GetanswerAt(2).GetValue().ToString();
+                q.answer4 = XML_ot.GetquestionAt(p).GetanswerAt(3).GetValue().ToString();
+                q.answer5 = XML_ot.GetquestionAt(p).GetanswerAt(4).GetValue().ToString();
+                q.answer6 = XML_ot.GetquestionAt(p).GetanswerAt(5).GetValue().ToString();
+                q.answer7 = XML_ot.GetquestionAt(p).GetanswerAt(6).GetValue().ToString();
+                q.answer8 = XML_ot.GetquestionAt(p).GetanswerAt(7).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(0).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(0).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(0).Getcorrect().ToString() == "t")
                         q.answer1True = true;
                     else
                         q.answer1True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(1).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(1).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(1).Getcorrect().ToString() == "t")
                         q.answer2True = true;
                     else
                         q.answer2True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(2).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(2).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(2).Getcorrect().ToString() == "t")
                         q.answer3True = true;
                     else
                         q.answer3True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(3).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(3).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(3).Getcorrect().ToString() == "t")
                         q.answer4True = true;
                     else
                         q.answer4True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(4).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(4).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(4).Getcorrect().ToString() == "t")
                         q.answer5True = true;
                     else
                         q.answer5True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(5).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(5).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(5).Getcorrect().ToString() == "t")
                         q.answer6True = true;
                     else
                         q.answer6True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(6).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(6).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(6).Getcorrect().ToString() == "t")
                         q.answer7True = true;
                     else
                         q.answer7True = false;
                 if (XML_ot.GetquestionAt(p).GetanswerAt(7).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(7).Getcorrect())).ToString() == "t")
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(7).Getcorrect().ToString() == "t")
                         q.answer8True = true;
                     else
                         q.answer8True = false;
@@ -844,7 +844,7 @@ namespace TestPrasanja
             int p = -1;
             for (int j = 0; j < XML_ot.GetquestionCount(); j++)
             {
-                if (((SchemaString)(XML_ot.GetquestionAt(j).Getqid())).ToString() == quid_ot)
+                if (XML_ot.GetquestionAt(j).Getqid().ToString() == quid_ot)
                 {
                     p = j;
                     break;
@@ -854,39 +854,39 @@ namespace TestPrasanja
             if (p != -1)
             {
                 q.qid = quid_ot;
-                q.q_text = ((SchemaString)(XML_ot.GetquestionAt(p).Getq_text())).ToString();
-                q.qweight = ((object)(XML_ot.GetquestionAt(p).Getweight())).ToString(); ;
-                q.qtype = ((SchemaString)(XML_ot.GetquestionAt(p).Gettype2())).ToString();
-                q.lang = ((SchemaString)(XML_ot.GetquestionAt(p).Getlanguage())).ToString();
-                q.slika = ((SchemaString)(XML_ot.GetquestionAt(p).Getpicture())).ToString();
-                q.CAT_weight = ((object)(XML_ot.GetquestionAt(p).GetCAT_weight())).ToString(); 
+                q.q_text = XML_ot.GetquestionAt(p).Getq_text().ToString();
+                q.qweight = XML_ot.GetquestionAt(p).Getweight().ToString();
+                q.qtype = XML_ot.GetquestionAt(p).Gettype2().ToString();
+                q.lang = XML_ot.GetquestionAt(p).Getlanguage().ToString();
+                q.slika = XML_ot.GetquestionAt(p).Getpicture().ToString();
+                q.CAT_weight = XML_ot.GetquestionAt(p).GetCAT_weight().ToString(); 
                 // Each answer is copied only when its correct value equals its own 1-based
                 // position, so answer k at index k-1 must carry "k". Any other value leaves that
                 // answerN unset in the returned object.
                 if (XML_ot.GetquestionAt(p).GetanswerAt(0).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(0).Getcorrect())).ToString() == "1")
-                        q.answer1= ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(0).GetValue())).ToString();
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(0).Getcorrect().ToString() == "1")
+                        q.answer1= XML_ot.GetquestionAt(p).GetanswerAt(0).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(1).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(1).Getcorrect())).ToString() == "2")
-                        q.answer2 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(1).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(1).Getcorrect().ToString() == "2")
+                        q.answer2 = XML_ot.GetquestionAt(p).GetanswerAt(1).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(2).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(2).Getcorrect())).ToString() == "3")
-                        q.answer3 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(2).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(2).Getcorrect().ToString() == "3")
+                        q.answer3 = XML_ot.GetquestionAt(p).GetanswerAt(2).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(3).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(3).Getcorrect())).ToString() == "4")
-                        q.answer4 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(3).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(3).Getcorrect().ToString() == "4")
+                        q.answer4 = XML_ot.GetquestionAt(p).GetanswerAt(3).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(4).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(4).Getcorrect())).ToString() == "5")
-                        q.answer5 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(4).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(4).Getcorrect().ToString() == "5")
+                        q.answer5 = XML_ot.GetquestionAt(p).GetanswerAt(4).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(5).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(5).Getcorrect())).ToString() == "6")
-                        q.answer6 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(5).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(5).Getcorrect().ToString() == "6")
+                        q.answer6 = XML_ot.GetquestionAt(p).GetanswerAt(5).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(6).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(6).Getcorrect())).ToString() == "7")
-                        q.answer7 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(6).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(6).Getcorrect().ToString() == "7")
+                        q.answer7 = XML_ot.GetquestionAt(p).GetanswerAt(6).GetValue().ToString();
                 if (XML_ot.GetquestionAt(p).GetanswerAt(7).Hascorrect() == true)
-                    if (((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(7).Getcorrect())).ToString() == "8")
-                        q.answer8 = ((SchemaString)(XML_ot.GetquestionAt(p).GetanswerAt(7).GetValue())).ToString(); ;
+                    if (XML_ot.GetquestionAt(p).GetanswerAt(7).Getcorrect().ToString() == "8")
+                        q.answer8 = XML_ot.GetquestionAt(p).GetanswerAt(7).GetValue().ToString();
             }
             return q;
         }

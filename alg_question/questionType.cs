@@ -1472,7 +1472,7 @@ public void SetXsiType()
 		/// </summary>
 		public answerType Newanswer()
 		{
-			return new answerType((XmlNode) domNode.OwnerDocument.CreateElement("answer", ""));
+			return new answerType(domNode.OwnerDocument.CreateElement("answer", ""));
 		}
 		
 		/// <summary>
