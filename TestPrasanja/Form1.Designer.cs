@@ -20,7 +20,7 @@ namespace TestPrasanja
             this.listView1 = new System.Windows.Forms.ListView();
             this.QuestionColumn = new System.Windows.Forms.ColumnHeader();
             this.QuestionType = new System.Windows.Forms.ColumnHeader();
-            this.QuestionNumberAnswers = new System.Windows.Forms.ColumnHeader();
+            this.QuestionWeight = new System.Windows.Forms.ColumnHeader();
             this.QuestionQID = new System.Windows.Forms.ColumnHeader();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -85,7 +85,7 @@ namespace TestPrasanja
             this.listView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.QuestionColumn,
             this.QuestionType,
-            this.QuestionNumberAnswers,
+            this.QuestionWeight,
             this.QuestionQID});
             this.listView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listView1.FullRowSelect = true;
@@ -109,10 +109,10 @@ namespace TestPrasanja
             this.QuestionType.Text = "тип на прашање";
             this.QuestionType.Width = 120;
             // 
-            // QuestionNumberAnswers
+            // QuestionWeight
             // 
-            this.QuestionNumberAnswers.Text = "поени";
-            this.QuestionNumberAnswers.Width = 128;
+            this.QuestionWeight.Text = "поени";
+            this.QuestionWeight.Width = 128;
             // 
             // QuestionQID
             // 
@@ -458,7 +458,7 @@ namespace TestPrasanja
         private System.Windows.Forms.ListView listView1;
         private System.Windows.Forms.ColumnHeader QuestionColumn;
         private System.Windows.Forms.ColumnHeader QuestionType;
-        private System.Windows.Forms.ColumnHeader QuestionNumberAnswers;
+        private System.Windows.Forms.ColumnHeader QuestionWeight;
         private System.Windows.Forms.ToolStripMenuItem propertiesToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripProperties;
         private System.Windows.Forms.ToolStripButton toolStripDeleteButton;

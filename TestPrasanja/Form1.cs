@@ -157,7 +157,7 @@ namespace TestPrasanja
             {
                 _fajlot = openFileDialog1.FileName;
                 this.Text = this.Text.Split('[')[0].TrimEnd() + " ["+ _fajlot+"]";
-                StaviNesto();
+                VcitajZbirka();
                 
             }
         }
@@ -248,7 +248,7 @@ namespace TestPrasanja
         /// Load must come first: NapolniListView reads XML_ot, and the menus are enabled only once
         /// a pool exists.
         /// </summary>
-        private void StaviNesto()
+        private void VcitajZbirka()
         {
             LoadXML();
             NapolniListView();
@@ -301,7 +301,7 @@ namespace TestPrasanja
                 saveToolStripMenuItem.Enabled=false;
                 // After the first save the pool is reloaded from the chosen file, and that
                 // rebuilds the list and the status counts.
-                StaviNesto();
+                VcitajZbirka();
             }
             else
             {
@@ -714,12 +714,12 @@ namespace TestPrasanja
         /// <summary>
         /// Builds a true/false dialog model from the pool entry with the given qid.
         /// </summary>
-        private Question_TrueFalse ZemiTFprasanje(string quid_ot)
+        private Question_TrueFalse ZemiTFprasanje(string qid_ot)
         {
             int p = -1;
             for (int j = 0; j < XML_ot.GetquestionCount(); j++)
             {
-                if (XML_ot.GetquestionAt(j).Getqid().ToString() == quid_ot)
+                if (XML_ot.GetquestionAt(j).Getqid().ToString() == qid_ot)
                 {
                     p = j;
                     break;
@@ -730,7 +730,7 @@ namespace TestPrasanja
             Question_TrueFalse q=new Question_TrueFalse();
             if (p!=-1)
             {
-                q.qid = quid_ot;
+                q.qid = qid_ot;
                 q.q_text = XML_ot.GetquestionAt(p).Getq_text().ToString();
                 q.qweight = XML_ot.GetquestionAt(p).Getweight().ToString();
                 q.qtype = XML_ot.GetquestionAt(p).Gettype2().ToString();
@@ -760,12 +760,12 @@ namespace TestPrasanja
          /// Builds a multiple-choice dialog model from the pool entry with the given qid, with
          /// eight answers and their "t" flags.
          /// </summary>
-         private Question_MC ZemiMCprasanje(string quid_ot)
+         private Question_MC ZemiMCprasanje(string qid_ot)
         {
             int p = -1;
             for (int j = 0; j < XML_ot.GetquestionCount(); j++)
             {
-                if (XML_ot.GetquestionAt(j).Getqid().ToString() == quid_ot)
+                if (XML_ot.GetquestionAt(j).Getqid().ToString() == qid_ot)
                 {
                     p = j;
                     break;
@@ -774,7 +774,7 @@ namespace TestPrasanja
             Question_MC q=new Question_MC();
             if (p!=-1)
             {
-                q.qid = quid_ot;
+                q.qid = qid_ot;
                 q.q_text = XML_ot.GetquestionAt(p).Getq_text().ToString();
                 q.qweight = XML_ot.GetquestionAt(p).Getweight().ToString();
                 q.qtype = XML_ot.GetquestionAt(p).Gettype2().ToString();
@@ -839,12 +839,12 @@ namespace TestPrasanja
         /// Builds a sequence dialog model from the pool entry with the given qid, taking each
         /// answer only when its stored position matches.
         /// </summary>
-        private Question_SekvencaKlasa ZemiSEQprasanje(string quid_ot)
+        private Question_SekvencaKlasa ZemiSEQprasanje(string qid_ot)
         {
             int p = -1;
             for (int j = 0; j < XML_ot.GetquestionCount(); j++)
             {
-                if (XML_ot.GetquestionAt(j).Getqid().ToString() == quid_ot)
+                if (XML_ot.GetquestionAt(j).Getqid().ToString() == qid_ot)
                 {
                     p = j;
                     break;
@@ -853,7 +853,7 @@ namespace TestPrasanja
             Question_SekvencaKlasa q = new Question_SekvencaKlasa();
             if (p != -1)
             {
-                q.qid = quid_ot;
+                q.qid = qid_ot;
                 q.q_text = XML_ot.GetquestionAt(p).Getq_text().ToString();
                 q.qweight = XML_ot.GetquestionAt(p).Getweight().ToString();
                 q.qtype = XML_ot.GetquestionAt(p).Gettype2().ToString();
