@@ -11,8 +11,8 @@ using Xunit;
 namespace TestPrasanja.Tests
 {
     /// <summary>
-    /// The program's jobs, driven through Form1's own controls and handlers under Xvfb. Each modal
-    /// window is answered from a timer that ticks in its modal loop.
+    /// The program's features, driven through Form1's own controls and handlers under Xvfb. Each
+    /// modal window is answered from a timer that ticks in its modal loop.
     /// </summary>
     public class Form1Tests : IDisposable
     {
